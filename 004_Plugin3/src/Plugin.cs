@@ -75,7 +75,7 @@ namespace Plugin3
         private int titlethumbsbreaks = 1;
         private bool transitionenabled = false;
         private bool transitionpageenter = true;
-        private CHtmlGenerator.TransitionType transitiontype = CHtmlGenerator.TransitionType.RandomTransition;
+        private CHtmlGenerator.TransitionType transitiontype = CHtmlGenerator.TransitionType.Random;
 
         public Plugin()
         {
@@ -837,17 +837,17 @@ namespace Plugin3
                 }
                 counter++;
                 outputstream.WriteLine(parser.TableCellBegin(cellproperties));
-                outputstream.WriteLine(parser.AlignBegin(CHtmlGenerator.AlignPosition.Center));
+                outputstream.WriteLine(parser.AlignBegin(CHtmlGenerator.AlignPosition.center));
                 CHtmlGenerator.ImageProp imageprop;
                 imageprop = new CHtmlGenerator.ImageProp();
                 imageprop.Border = imgborder;
                 imageprop.Height = param.ThumbHeight;
                 imageprop.Width = param.ThumbWidth;
                 imageprop.Alt = param.pagedescription;
-                imageprop.Position = CHtmlGenerator.Position.Baseline ;
+                imageprop.Position = CHtmlGenerator.Position.baseline ;
                 imageprop.Link = param.filename + "." + this.pagesextension;
                 imageprop.Src = "..\\" + this.thumbnailspath + "\\" + param.filename + "." + param.extension;
-                imageprop.TargetFrame = CHtmlGenerator.FrameDest.OtherCustom;
+                imageprop.TargetFrame = CHtmlGenerator.FrameDest.invalid;
                 imageprop.targetframecustom = "Pages";
                 imageprop.Hspace = hspace;
                 imageprop.Vspace = vspace;
@@ -967,7 +967,7 @@ namespace Plugin3
                 }
                 // Aggiunta del titolo se abilitato come testo nella parte centrale
 
-                outputstream.WriteLine(parser.AlignBegin(CHtmlGenerator.AlignPosition.Center));
+                outputstream.WriteLine(parser.AlignBegin(CHtmlGenerator.AlignPosition.center));
 
                 if (this.titleenlargedtextual)
                 {
@@ -1043,7 +1043,7 @@ namespace Plugin3
                     infotext.Underlined  = true;
                     infotext.Text = "Generated with Extended Web GAllery";
                     infotext.Link = "http://www.webgallery.example/ExtendedWebGallery/ExtendedWebGallery.htm";
-                    infotext.Targetframe = CHtmlGenerator.FrameDest.Self;
+                    infotext.Targetframe = CHtmlGenerator.FrameDest._self;
                     outputstream.WriteLine(parser.Text(infotext));
                     fontarial.Dispose();
                     outputstream.WriteLine(parser.AlignEnd());

@@ -154,7 +154,7 @@ namespace Plugin3
             switch (domainUpDown_TableStyle.SelectedIndex)
             {
                 case 0: //Normal Style
-                    parentplugin.SetBorderStyle(HtmlGenerator.BorderStyle.Normal);
+                    parentplugin.SetBorderStyle(HtmlGenerator.BorderStyle.normal);
                     panel_TableCols.Enabled = true;
                     button_DarkColor.Enabled = false;
                     button_LightColor.Enabled = false;
@@ -166,7 +166,7 @@ namespace Plugin3
                     parentplugin.SetTBorder((int)numericUpDown_TableBorder.Value);
                     break;
                 case 1: //None Style
-                    parentplugin.SetBorderStyle(HtmlGenerator.BorderStyle.None);
+                    parentplugin.SetBorderStyle(HtmlGenerator.BorderStyle.none);
                     panel_TableCols.Enabled = false;
                     button_DarkColor.Enabled = false;
                     button_LightColor.Enabled = false;
@@ -177,7 +177,7 @@ namespace Plugin3
                     parentplugin.SetTBorder((int)numericUpDown_TableBorder.Value);
                     break;
                 case 2: //Double Style
-                    parentplugin.SetBorderStyle(HtmlGenerator.BorderStyle.Double);
+                    parentplugin.SetBorderStyle(HtmlGenerator.BorderStyle.doubled);
                     panel_TableCols.Enabled = true;
                     button_DarkColor.Enabled = true;
                     button_LightColor.Enabled = true;

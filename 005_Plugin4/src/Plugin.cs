@@ -133,7 +133,7 @@ namespace Plugin4
 
         bool transitionenabled = false;
         bool transitionpageenter = true;
-        CHtmlGenerator.TransitionType transitiontype = CHtmlGenerator.TransitionType.RandomTransition;
+        CHtmlGenerator.TransitionType transitiontype = CHtmlGenerator.TransitionType.Random;
 
         /// <summary>
         /// Inizializzazione del plugin
@@ -512,17 +512,17 @@ namespace Plugin4
         {
             switch (operation)
             {
-                case CParams.ThreadOperation.Pause:
+                case CParams.ThreadOperation.Suspend:
                     {
                         Suspend();
                         break;
                     }
-                case CParams.ThreadOperation.Start:
+                case CParams.ThreadOperation.Resume:
                     {
                         Resume();
                         break;
                     }
-                case CParams.ThreadOperation.Stop:
+                case CParams.ThreadOperation.Abort:
                     {
                         Abort();
                         break;
@@ -1266,7 +1266,7 @@ namespace Plugin4
                 }
 
                 //Inizio tabella di navigazione
-                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
 
                 if (titlethumbstextual)
                 {
@@ -1294,7 +1294,7 @@ namespace Plugin4
                     tableprop.HAbsolute = false;
                     tableprop.VAbsolute = true;
                     tableprop.Border = 0;
-                    tableprop.Position = CHtmlGenerator.TablePosition.Centered;
+                    tableprop.Position = CHtmlGenerator.TablePosition.Center;
                     tableprop.Height = -1;
                     // Width is a percentage here because HAbsolute is false.
                     tableprop.Width = 70;//%
@@ -1315,7 +1315,7 @@ namespace Plugin4
                     // keep their positions.
                     if (i > 1)
                     {
-                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                         if (navprevtext)
                         {
                             textprop.Text = navprevtexttxt;
@@ -1346,7 +1346,7 @@ namespace Plugin4
                     // layout.
                     if (navhomeenabled)
                     {
-                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                         if (navhometext)
                         {
                             textprop.Text = navhometexttxt;
@@ -1389,7 +1389,7 @@ namespace Plugin4
                     // The last page gets an empty next cell.
                     if (i < tablenum)
                     {
-                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                         if (navnexttext)
                         {
                             textprop.Text = navnexttexttxt;
@@ -1439,10 +1439,10 @@ namespace Plugin4
                     tableprop.HAbsolute = false;
                     tableprop.VAbsolute = false;
                     tableprop.Border = this.border;
-                    tableprop.BorderStyle = CHtmlGenerator.BorderStyle.PlainBorder;
+                    tableprop.BorderStyle = CHtmlGenerator.BorderStyle.normal;
                     tableprop.Height = -1;
                     tableprop.Width = 10;
-                    // The PlainBorder set above is always replaced by the chosen style; row
+                    // The normal style set above is always replaced by the chosen style; row
                     // alternation then replaces that too.
                     tableprop.BorderStyle = borderstyle;
                     tableprop.BorderColor = this.TableColor;
@@ -1452,7 +1452,7 @@ namespace Plugin4
 
                     if (rowalternate)
                     {
-                        tableprop.BorderStyle = CHtmlGenerator.BorderStyle.Alternate;
+                        tableprop.BorderStyle = CHtmlGenerator.BorderStyle.none;
                     }
 
                     if (tablebackcolorenabled)
@@ -1545,7 +1545,7 @@ namespace Plugin4
 
                                     if (internalindex2 < maxindex)
                                     {
-                                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                                        sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
 
                                         CHtmlGenerator.ImageProp imageprop = new CHtmlGenerator.ImageProp();
                                         imageprop.Src = thumbnailspath + "\\" + paramlist[internalindex2].filename + "." + paramlist[internalindex2].extension;
@@ -1555,7 +1555,7 @@ namespace Plugin4
                                         imageprop.Alt = paramlist[internalindex2].pagedescription;
                                         imageprop.Hspace = hspace;
                                         imageprop.Vspace = vspace;
-                                        imageprop.Position = CHtmlGenerator.Position.TextTop;
+                                        imageprop.Position = CHtmlGenerator.Position.texttop;
                                         // The name must match the variable declared in the page
                                         // script, since onMouseOver passes it to eval; both count
                                         // from 1 within the page.
@@ -1633,7 +1633,7 @@ namespace Plugin4
                             tableprop1.HAbsolute = false;
                             tableprop1.VAbsolute = false;
                             tableprop1.Border = 0;
-                            tableprop1.BorderStyle = CHtmlGenerator.BorderStyle.Plain;
+                            tableprop1.BorderStyle = CHtmlGenerator.BorderStyle.normal;
                             tableprop1.Height = -1;
                             tableprop1.Width = -1;
                             tableprop1.Position = CHtmlGenerator.TablePosition.Right;
@@ -1694,7 +1694,7 @@ namespace Plugin4
 
                                                 sw.WriteLine(generator.TableBeginRow());
                                                 sw.WriteLine(generator.TableCellBegin());
-                                                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                                                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                                 // A single space rather than an empty string keeps
                                                 // the text1 and text2 divs in place so imageChange
                                                 // can fill them later.
@@ -1714,7 +1714,7 @@ namespace Plugin4
 
                                                 sw.WriteLine(generator.TableBeginRow());
                                                 sw.WriteLine(generator.TableCellBegin());
-                                                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                                                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                                 textprop.Text = " ";
                                                 if (enlargedtextdescr)
                                                 {
@@ -1730,7 +1730,7 @@ namespace Plugin4
                                                 sw.WriteLine(generator.TableBeginRow());
                                                 sw.WriteLine(generator.TableCellBegin());
                                                 sw.WriteLine(generator.NewLine());
-                                                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.Centered));
+                                                sw.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                                 {
                                                     CHtmlGenerator.TextProp textpropsignature = new CHtmlGenerator.TextProp();
                                                     System.Drawing.FontFamily tmpfontfamily = new System.Drawing.FontFamily("Arial");
@@ -1742,7 +1742,7 @@ namespace Plugin4
                                                     textpropsignature.Underlined = true;
                                                     textpropsignature.Text = "Generated with Extended Web GAllery";
                                                     textpropsignature.Link = "http://www.webgallery.example/ExtendedWebGallery/ExtendedWebGallery.htm";
-                                                    textpropsignature.Targetframe = CHtmlGenerator.FrameDest.Blank;
+                                                    textpropsignature.Targetframe = CHtmlGenerator.FrameDest._blank;
 
                                                     sw.WriteLine(generator.Text(textpropsignature));
                                                     sw.WriteLine(generator.AlignEnd());

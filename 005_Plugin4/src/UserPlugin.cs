@@ -252,7 +252,7 @@ namespace Plugin4
             {
                 case 0:
                     {
-                        parentplugin.SetBorderStyle(CHtmlGenerator.BorderStyle.INSET);
+                        parentplugin.SetBorderStyle(CHtmlGenerator.BorderStyle.normal);
                         this.panel_TableCols.Enabled = true;
                         this.button_DarkColor.Enabled = false;
                         this.button_LightColor.Enabled = false;
@@ -265,7 +265,7 @@ namespace Plugin4
                     } break;
                 case 1:
                     {
-                        parentplugin.SetBorderStyle(CHtmlGenerator.BorderStyle.NONE);
+                        parentplugin.SetBorderStyle(CHtmlGenerator.BorderStyle.none);
                         this.panel_TableCols.Enabled = false;
                         this.button_DarkColor.Enabled = false;
                         this.button_LightColor.Enabled = false;
@@ -278,7 +278,7 @@ namespace Plugin4
                     } break;
                 case 2:
                     {
-                        parentplugin.SetBorderStyle(CHtmlGenerator.BorderStyle.RIDGE);
+                        parentplugin.SetBorderStyle(CHtmlGenerator.BorderStyle.doubled);
                         this.panel_TableCols.Enabled = true;
                         this.button_DarkColor.Enabled = true;
                         this.button_LightColor.Enabled = true;

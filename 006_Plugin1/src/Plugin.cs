@@ -114,7 +114,7 @@ namespace Plugin1
 
         bool transitionenabled = false;
         bool transitionpageenter = true;
-        CHtmlGenerator.TransitionType transitiontype = CHtmlGenerator.TransitionType.BlendTrans;
+        CHtmlGenerator.TransitionType transitiontype = CHtmlGenerator.TransitionType.Random;
 
         #endregion
 
@@ -431,13 +431,13 @@ namespace Plugin1
         {
             switch (operation)
             {
-                case CParams.ThreadOperation.SUSPEND:
+                case CParams.ThreadOperation.Suspend:
                     Suspend();
                     break;
-                case CParams.ThreadOperation.RESUME:
+                case CParams.ThreadOperation.Resume:
                     Resume();
                     break;
-                case CParams.ThreadOperation.ABORT:
+                case CParams.ThreadOperation.Abort:
                     Abort();
                     break;
             }  
@@ -965,7 +965,7 @@ namespace Plugin1
                         SW.WriteLine(before);
                     }
                 }
-                SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.CENTER));
+                SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.center));
                 {
                     if (titlethumbstextual)
                     {
@@ -997,7 +997,7 @@ namespace Plugin1
                             TableProp.HAbsolute = false;
                             TableProp.VAbsolute = true;
                             TableProp.Border = 0;
-                            TableProp.Position = CHtmlGenerator.TablePosition.CENTER;
+                            TableProp.Position = CHtmlGenerator.TablePosition.Center;
                             TableProp.Height = -1;
                             TableProp.Width = 70;
                             SW.WriteLine(HtmGen.TableBegin(TableProp));
@@ -1014,7 +1014,7 @@ namespace Plugin1
                                 // The first page has no previous link, and its cell stays empty.
                                 if (p > 1)
                                 {
-                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                     if (navprevtext)
                                     {
                                         TempProp.Text = navprevtexttxt;
@@ -1042,7 +1042,7 @@ namespace Plugin1
                                 SW.WriteLine(HtmGen.TableCellBegin());
                                 if (navhomeenabled)
                                 {
-                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                     if (navhometext)
                                     {
                                         TempProp.Text = navhometexttxt;
@@ -1090,7 +1090,7 @@ namespace Plugin1
                                 // The last page has no next link.
                                 if (p < pages)
                                 {
-                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                     if (navnexttext)
                                     {
                                         TempProp.Text = navnexttexttxt;
@@ -1125,25 +1125,25 @@ namespace Plugin1
                         // Main Table part
 
                         {
-                            // BorderStyle is first set to SINGLE and then replaced by the
+                            // BorderStyle is first set to normal and then replaced by the
                             // configured style. The second assignment is the one that takes
                             // effect.
                             CHtmlGenerator.TableProp TableProp = new CHtmlGenerator.TableProp();
                             TableProp.HAbsolute = false;
                             TableProp.VAbsolute = true;
                             TableProp.Border = border;
-                            TableProp.BorderStyle = CHtmlGenerator.BorderStyle.SINGLE;
-                            TableProp.Position = CHtmlGenerator.TablePosition.CENTER;
+                            TableProp.BorderStyle = CHtmlGenerator.BorderStyle.normal;
+                            TableProp.Position = CHtmlGenerator.TablePosition.Center;
                             TableProp.Height = -1;
                             TableProp.Width = 70;
                             TableProp.BorderStyle = borderstyle;
                             TableProp.BorderColor = TableColor;
                             TableProp.LightBorder = TableLightColor;
                             TableProp.DarkBorder = TableDarkColor;
-                            // Alternating row colours switch the table border style to NOSET,
+                            // Alternating row colours switch the table border style to none,
                             // overriding the configured style.
                             if (rowalternate)
-                                TableProp.BorderStyle = CHtmlGenerator.BorderStyle.NOSET;
+                                TableProp.BorderStyle = CHtmlGenerator.BorderStyle.none;
 
                             if (tablebackcolorenabled)
                                 TableProp.BackColor = tablebackcolor;
@@ -1216,7 +1216,7 @@ namespace Plugin1
 
                                         if (cnt < images)
                                         {
-                                            SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.CENTER));
+                                            SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.center));
                                             CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                             // The thumbnail and enlarged-page paths are relative
                                             // to outputpath, because the index page is written
@@ -1229,7 +1229,7 @@ namespace Plugin1
                                             ImageProp.Alt = paramlist[cnt].pagedescription;
                                             ImageProp.Hspace = hspace;
                                             ImageProp.Vspace = vspace;
-                                            ImageProp.Position = CHtmlGenerator.Position.MIDDLE;
+                                            ImageProp.Position = CHtmlGenerator.Position.middle;
                                             // Records which index page holds this image, relative
                                             // to the pages folder. Enlarged pages use it for their
                                             // menu link.
@@ -1399,7 +1399,7 @@ namespace Plugin1
                         autonavigationstop = false;
                     }
                 }
-                SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.CENTER));
+                SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.center));
                 {
                     if (titleenlargedtextual)
                     {
@@ -1430,7 +1430,7 @@ namespace Plugin1
                             TableProp.HAbsolute = false;
                             TableProp.VAbsolute = true;
                             TableProp.Border = 0;
-                            TableProp.Position = CHtmlGenerator.TablePosition.CENTER;
+                            TableProp.Position = CHtmlGenerator.TablePosition.Center;
                             TableProp.Height = -1;
                             TableProp.Width = 70;
                             SW.WriteLine(HtmGen.TableBegin(TableProp));
@@ -1447,7 +1447,7 @@ namespace Plugin1
                                 TempProp.Underlined = EnlargedDescFont.Underline;
 
                                 SW.WriteLine(HtmGen.TableCellBegin());
-                                SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                 if (navprevtext)
                                 {
                                     TempProp.Text = navprevtexttxt;
@@ -1490,7 +1490,7 @@ namespace Plugin1
 
 
                                 SW.WriteLine(HtmGen.TableCellBegin());
-                                SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                 if (navmenutext)
                                 {
                                     TempProp.Text = navmenutexttxt;
@@ -1518,7 +1518,7 @@ namespace Plugin1
                                 if (navhomeenabled)
                                 {
                                     SW.WriteLine(HtmGen.TableCellBegin());
-                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                    SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                     if (navhometext)
                                     {
                                         TempProp.Text = navhometexttxt;
@@ -1564,7 +1564,7 @@ namespace Plugin1
 
 
                                  SW.WriteLine(HtmGen.TableCellBegin());
-                                SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.CENTER));
+                                SW.WriteLine(HtmGen.AlignBegin(CHtmlGenerator.AlignPosition.center));
                                 if (navnexttext)
                                 {
                                     TempProp.Text = navnexttexttxt;
@@ -1611,7 +1611,7 @@ namespace Plugin1
 
                         }
                         SW.WriteLine(HtmGen.ShiftBreak());
-                        SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.CENTER));
+                        SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.center));
                         {
                             CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                             // The full-size image lies in imagepath under the output root, one
@@ -1620,7 +1620,7 @@ namespace Plugin1
                             ImageProp.Width = curimage.MainWidth;
                             ImageProp.Height = curimage.MainHeight;
                             ImageProp.Alt = curimage.pagedescription;
-                            ImageProp.Position = CHtmlGenerator.Position.MIDDLE;
+                            ImageProp.Position = CHtmlGenerator.Position.middle;
 
                             SW.WriteLine(HtmGen.Image(ImageProp));
                             SW.WriteLine(HtmGen.AlignEnd());
@@ -1670,7 +1670,7 @@ namespace Plugin1
                             TempProp2.Underlined = true;
                             TempProp2.Text = "Generated with Extended Web GAllery";
                             TempProp2.Link = "http://www.gallery-author.example/elettronica/ExtendedWebGallery/ExtendedWebGallery.htm";
-                            TempProp2.Targetframe = CHtmlGenerator.FrameDest.BLANK;
+                            TempProp2.Targetframe = CHtmlGenerator.FrameDest._blank;
                             SW.WriteLine(HtmGen.Text(TempProp2));
                             styleFontFamily.Dispose();
                             SW.WriteLine(HtmGen.AlignEnd());

@@ -2404,7 +2404,7 @@ namespace Plugin1
 			{
 				case 0:
 					
-					parentplugin.SetBorderStyle(Html.CHtmlGenerator.BorderStyle.Normal);
+					parentplugin.SetBorderStyle(Html.CHtmlGenerator.BorderStyle.normal);
 					this.panel_TableCols.Enabled=true;
 					this.button_DarkColor.Enabled=false;
 					this.button_LightColor.Enabled=false;
@@ -2414,7 +2414,7 @@ namespace Plugin1
 					break;
 
 				case 1:
-					parentplugin.SetBorderStyle(Html.CHtmlGenerator.BorderStyle.None);
+					parentplugin.SetBorderStyle(Html.CHtmlGenerator.BorderStyle.none);
 					this.panel_TableCols.Enabled=false;
 					button_DarkColor.Enabled=false;
 					button_LightColor.Enabled=false;
@@ -2425,7 +2425,7 @@ namespace Plugin1
 
 
 				case 2:
-					parentplugin.SetBorderStyle(Html.CHtmlGenerator.BorderStyle.Double);
+					parentplugin.SetBorderStyle(Html.CHtmlGenerator.BorderStyle.doubled);
 					this.panel_TableCols.Enabled=true;
 					button_DarkColor.Enabled=true;
 					button_LightColor.Enabled=true;
