@@ -886,9 +886,8 @@ namespace Html
 		{
 			string s="";
 
-			// The opening tag is never closed with ">" here, so the caller must append any further
-			// attributes and the closing ">" itself. Even a TableProp with every field at its
-			// default yields "<table border="0" cellspacing="0" cellpadding="0" ".
+			// The opening tag is closed with ">" at the end. Even a TableProp with every field at
+			// its default yields "<table border="0" cellspacing="0" cellpadding="0" >".
 			s="<table ";
 
 			//Horizontal size setting 
@@ -990,6 +989,8 @@ namespace Html
 			//Sets table position
 			if (tp.Position!=Html.CHtmlGenerator.TablePosition.invalid)
 				s+="align=\""+tp.Position+"\" ";
+
+			s+=">";
 
 			return s;
 		}
@@ -1421,11 +1422,12 @@ namespace Html
 			string s ="";
 		
 			// enter selects the Page-Enter meta tag, and false selects Page-Exit. The transition
-			// enum name is written verbatim after "Transition=".
+			// is written as its number after "Transition=": the members stand in RevealTrans's
+			// order, Box_In 0 to Random 23.
 			if (enter==true)
-				s="<META HTTP-EQUIV=\"Page-Enter\" CONTENT=\"RevealTrans (Duration="+duration.ToString()+", Transition="+ type.ToString()+")\">";
+				s="<META HTTP-EQUIV=\"Page-Enter\" CONTENT=\"RevealTrans (Duration="+duration.ToString()+", Transition="+ ((int)type).ToString()+")\">";
 			else
-				s="<META HTTP-EQUIV=\"Page-Exit\" CONTENT=\"RevealTrans (Duration="+duration.ToString()+", Transition="+ type.ToString()+")\">";
+				s="<META HTTP-EQUIV=\"Page-Exit\" CONTENT=\"RevealTrans (Duration="+duration.ToString()+", Transition="+ ((int)type).ToString()+")\">";
 
 			return s;
 		}

@@ -40,6 +40,26 @@ namespace ExtendedWebGallery.Tests
             Assert.Equal("<td width=\"30\" >", gen.TableCellBegin(new CHtmlGenerator.CellProp { Absolute = true, Width = 30 }));
         }
 
+        [Theory]
+        [InlineData(CHtmlGenerator.BorderStyle.normal)]
+        [InlineData(CHtmlGenerator.BorderStyle.doubled)]
+        [InlineData(CHtmlGenerator.BorderStyle.none)]
+        public void TableBeginIsOneClosedTagWhateverTheStyle(CHtmlGenerator.BorderStyle style)
+        {
+            string tag = gen.TableBegin(new CHtmlGenerator.TableProp { BorderStyle = style, Border = 2, BorderColor = Color.Red, Position = CHtmlGenerator.TablePosition.Center });
+            Assert.StartsWith("<table ", tag);
+            Assert.EndsWith(">", tag);
+            Assert.Equal(1, tag.Split('>').Length - 1);
+            Assert.Contains("align=\"Center\"", tag);
+        }
+
+        [Fact]
+        public void MetaTransitionWritesTheTransitionNumber()
+        {
+            Assert.Equal("<META HTTP-EQUIV=\"Page-Enter\" CONTENT=\"RevealTrans (Duration=2, Transition=0)\">", gen.MetaTransition(CHtmlGenerator.TransitionType.Box_In, 2, true));
+            Assert.Equal("<META HTTP-EQUIV=\"Page-Exit\" CONTENT=\"RevealTrans (Duration=3, Transition=23)\">", gen.MetaTransition(CHtmlGenerator.TransitionType.Random, 3, false));
+        }
+
         [Fact]
         public void FramesetVertPutsTheThumbsColumnFirst()
         {
