@@ -32,7 +32,7 @@ namespace ExtendedWebGallery
 		/// </summary>
 		private void FindPlugins()
 		{
-			string[] files = Directory.GetFiles(Application.StartupPath, "*.dll");
+			string[] files = Directory.GetFiles(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "*.dll");
 			Array.Sort(files);
 			foreach (string file in files)
 			{

@@ -9,6 +9,7 @@ namespace Plugin3
     public partial class UserPlugin : UserControl
     {
         private Plugin parentplugin;
+        private bool deserialized = false;
 
         public UserPlugin()
         {
@@ -18,8 +19,10 @@ namespace Plugin3
         private void UserPlugin_Load(object sender, EventArgs e)
         {
             // Index 23 is the last item, "Random". Setting it raises SelectedIndexChanged, which
-            // calls parentplugin, so the parent must be set before Load runs.
-            comboBox_Transition_Effect.SelectedIndex = 23; //Random Effect
+            // calls parentplugin, so the parent must be set before Load runs. An opened project has
+            // already chosen its effect, and that one stands.
+            if (!deserialized)
+                comboBox_Transition_Effect.SelectedIndex = 23; //Random Effect
         }
 
 
@@ -79,6 +82,7 @@ namespace Plugin3
         // PAY ATTENTION to the changes in the sequence of properties !
         public void DeSerialize(Stream myStream, ref IFormatter formatter)
         {
+            deserialized = true;
             checkBox_AlternateCells.Checked = (bool)formatter.Deserialize(myStream);
             checkBox_EnlargedTextDesc.Checked = (bool)formatter.Deserialize(myStream);
             checkBox_EnlargedTextFile.Checked = (bool)formatter.Deserialize(myStream);

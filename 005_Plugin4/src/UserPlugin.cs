@@ -21,8 +21,10 @@ namespace Plugin4
         {
             // Index 23 is "Random", the last of the 24 effects. Setting it raises
             // SelectedIndexChanged, which calls the parent plugin, so SetParent must run before
-            // this control loads.
-            this.comboBox_Transition_Effect.SelectedIndex = 23;
+            // this control loads. An opened project has already chosen its effect, and that one
+            // stands.
+            if (!this.deserialized)
+                this.comboBox_Transition_Effect.SelectedIndex = 23;
         }
 
         /// <summary>
@@ -109,6 +111,7 @@ namespace Plugin4
         /// <param name="formatter">Deserialization formatter</param>
         public void DeSerialize(Stream myStream, ref IFormatter formatter) //handler for deserialization
         {
+            this.deserialized = true;
             // Each assignment below raises the control's change event when the value differs, so
             // restoring also pushes every setting to the parent plugin. The parent must therefore
             // already be set. The casts throw if the stream order or types do not match Serialize.
@@ -675,5 +678,6 @@ namespace Plugin4
         }
 
         private Plugin parentplugin; //reference to the parent plugin of the app
+        private bool deserialized = false; //set once a project has been opened
     }
 }

@@ -148,6 +148,8 @@ namespace Plugin1
 
 		//Creo referencia al plugin padre
 		private Plugin parentplugin;
+		//Indica si se ha abierto un proyecto
+		private bool deserialized=false;
 
 		
 		protected override void Dispose( bool disposing )
@@ -1919,8 +1921,9 @@ namespace Plugin1
 		/// </summary>
 		private void UserPlugin_Load(object sender, System.EventArgs e)
 		{
-			//Seleccionamos el efecto de transicion aleatorio por defecto
-			this.comboBox_Transition_Effect.SelectedIndex=23;
+			//Seleccionamos el efecto de transicion aleatorio por defecto, salvo si un proyecto abierto ya eligio el suyo
+			if (!this.deserialized)
+				this.comboBox_Transition_Effect.SelectedIndex=23;
 
 			
 
@@ -2137,6 +2140,7 @@ namespace Plugin1
 		/// </summary>
 		public void DeSerialize(System.IO.Stream myStream,ref System.Runtime.Serialization.IFormatter  formatter)
 		{
+			this.deserialized=true;
 
 			checkBox_AlternateCells.Checked=(bool)formatter.Deserialize(myStream);
 
