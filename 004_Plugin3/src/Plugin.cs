@@ -814,7 +814,7 @@ namespace Plugin3
             }
             if (this.tablebackimageenabled)
             {
-                tableproperties.BackImage = this.navigationfolder + "\\" + this.tableimagepath;
+                tableproperties.BackImage = "..\\" + this.navigationfolder + "\\" + this.tableimagepath;
             }
             outputstream.WriteLine(parser.TableBegin(tableproperties));
             int counter = 0;
@@ -852,6 +852,7 @@ namespace Plugin3
                 imageprop.Hspace = hspace;
                 imageprop.Vspace = vspace;
                 outputstream.WriteLine(parser.Image(imageprop));
+                this.WriteImageText(outputstream, parser, param, this.ThumbDescFont, this.ThumbDescColor, this.thumbtextfileimage, this.thumbtextdescrimage);
                 outputstream.WriteLine(parser.AlignEnd());
                 outputstream.WriteLine(parser.TableCellEnd());
                 outputstream.WriteLine(parser.TableEndRow());
@@ -933,6 +934,10 @@ namespace Plugin3
                         {
                             outputstream.WriteLine(parser.Title(thumbtitle));
                         }
+                        else
+                        {
+                            outputstream.WriteLine(s);
+                        }
                     }
                     else
                     {
@@ -997,35 +1002,7 @@ namespace Plugin3
                     imageprop.Alt = param.pagedescription;
                     outputstream.WriteLine(parser.Image(imageprop));
                     outputstream.WriteLine(parser.ShiftBreak());
-                    CHtmlGenerator.TextProp textprop;
-                    textprop = new CHtmlGenerator.TextProp();
-                    textprop.Size = (int) this.EnlargedDescFont.Size / 4 + 1;
-                    textprop.ForeColor = this.EnlargedDescColor;
-                    textprop.Fontfamily = this.EnlargedDescFont.FontFamily;
-                    textprop.Bold = this.EnlargedDescFont.Bold;
-                    textprop.Italic = this.EnlargedDescFont.Italic;
-                    textprop.Underlined = this.EnlargedDescFont.Underline;
-                    textprop.Text = "";
-                    if (this.enlargedtextfile)
-                    {
-                        textprop.Text = param.filename ;
-                    }
-                    if (textprop.Text != "")
-                    {
-                        outputstream.WriteLine(parser.ShiftBreak());
-                    }
-                    outputstream.WriteLine(parser.Text(textprop));
-                    textprop.Text = "";
-                    if (enlargedtextdescr)
-                    {
-                        textprop.Text = param.pagedescription;
-                    }
-
-                    if (textprop.Text != "")
-                    {
-                        outputstream.WriteLine(parser.ShiftBreak());
-                    }
-                    outputstream.WriteLine(parser.Text(textprop));
+                    this.WriteImageText(outputstream, parser, param, this.EnlargedDescFont, this.EnlargedDescColor, this.enlargedtextfile, this.enlargedtextdescr);
                    
                     if (this.imageshorizontalfillet)
                     {
@@ -1058,6 +1035,42 @@ namespace Plugin3
         }
 
         #endregion
+
+        /// <summary>
+        /// Scrive sotto l'immagine il nome del file e la descrizione, se abilitati, ciascuno dopo un a capo
+        /// </summary>
+        private void WriteImageText(StreamWriter outputstream, CHtmlGenerator parser, CParams param, Font font, Color color, bool textfile, bool textdescr)
+        {
+            CHtmlGenerator.TextProp textprop;
+            textprop = new CHtmlGenerator.TextProp();
+            textprop.Size = (int) font.Size / 4 + 1;
+            textprop.ForeColor = color;
+            textprop.Fontfamily = font.FontFamily;
+            textprop.Bold = font.Bold;
+            textprop.Italic = font.Italic;
+            textprop.Underlined = font.Underline;
+            textprop.Text = "";
+            if (textfile)
+            {
+                textprop.Text = param.filename ;
+            }
+            if (textprop.Text != "")
+            {
+                outputstream.WriteLine(parser.ShiftBreak());
+            }
+            outputstream.WriteLine(parser.Text(textprop));
+            textprop.Text = "";
+            if (textdescr)
+            {
+                textprop.Text = param.pagedescription;
+            }
+
+            if (textprop.Text != "")
+            {
+                outputstream.WriteLine(parser.ShiftBreak());
+            }
+            outputstream.WriteLine(parser.Text(textprop));
+        }
 
         #region Scrittura immagini footer
         
@@ -1095,7 +1108,7 @@ namespace Plugin3
         {
             string output = "";
             int lunghezzanomefile = filename.Length;
-            int placefound = filename.LastIndexOf("\\") + 1;
+            int placefound = filename.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
             output = filename.Substring(placefound, lunghezzanomefile - placefound).ToLower();
             return output;
         }

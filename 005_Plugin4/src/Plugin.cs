@@ -1918,12 +1918,12 @@ namespace Plugin4
 
         private string getfilename(string filename)
         {
-            //Considero solo la stringa dopo l'ultimo "\"
+            //Considero solo la stringa dopo l'ultimo "\" o "/"
             string retvalue = "";
             int len = filename.Length;
-            // Only backslash is taken as a separator, so a path using "/" is returned whole; e.g.
-            // "C:\\img\\Home.PNG" gives "home.png".
-            int start = filename.LastIndexOf("\\") + 1;
+            // Backslash and "/" are both taken as separators; e.g. "C:\\img\\Home.PNG" gives
+            // "home.png".
+            int start = filename.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
             retvalue = filename.Substring(start, len - start).ToLower();
             return retvalue;
         }

@@ -1356,6 +1356,10 @@ namespace Plugin1
                         {
                             SW.WriteLine(HtmGen.Title(titletemp));
                         }
+                        else
+                        {
+                            SW.WriteLine(before);
+                        }
                     }
                     else
                     {
@@ -1814,14 +1818,14 @@ namespace Plugin1
         }
 
         /// <summary>
-        /// Returns the lower-cased part after the last backslash, for example "C:\Img\Home.PNG"
-        /// gives "home.png". A path without a backslash is returned whole, lower-cased.
+        /// Returns the lower-cased part after the last backslash or slash, for example
+        /// "C:\Img\Home.PNG" gives "home.png". A path without either is returned whole, lower-cased.
         /// </summary>
         private string getfilename(string filename)
         {
             string ext = "";
             int len = filename.Length;
-            int pos = filename.LastIndexOf("\\") + 1;
+            int pos = filename.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
             ext = filename.Substring(pos, len - pos).ToLower();
             return ext;
         }

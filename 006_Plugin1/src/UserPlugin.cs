@@ -556,6 +556,11 @@ namespace Plugin1
 			this.numericUpDown_TableBorder.Name = "numericUpDown_TableBorder";
 			this.numericUpDown_TableBorder.Size = new System.Drawing.Size(85, 20);
 			this.numericUpDown_TableBorder.TabIndex = 8;
+			this.numericUpDown_TableBorder.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
 			this.numericUpDown_TableBorder.ValueChanged += new System.EventHandler(this.numericUpDown_TableBorder_ValueChanged);
 			// 
 			// label5
@@ -751,6 +756,11 @@ namespace Plugin1
 			this.numericUpDown_ImageBorder.Name = "numericUpDown_ImageBorder";
 			this.numericUpDown_ImageBorder.Size = new System.Drawing.Size(85, 20);
 			this.numericUpDown_ImageBorder.TabIndex = 10;
+			this.numericUpDown_ImageBorder.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
 			this.numericUpDown_ImageBorder.ValueChanged += new System.EventHandler(this.numericUpDown_ImageBorder_ValueChanged);
 			// 
 			// colorDialog1

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
+using Common;
 using Xunit;
 
 // The program's templates and the plugins' settings controls are shared by every test.
@@ -100,6 +103,53 @@ namespace ExtendedWebGallery.Tests
                 string file = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(page), link.Replace('\\', '/')));
                 Assert.True(File.Exists(file), page + " links to a missing " + link);
             }
+        }
+
+        /// <summary>Parameters of count pictures as the window fills them; no picture files.</summary>
+        public static List<CParams> Params(int count)
+        {
+            List<CParams> list = new List<CParams>();
+            for (int i = 0; i < count; i++)
+                list.Add(new CParams { filenamecomplete = "img" + i + ".jpg", filename = "img" + i, extension = "jpg", pagedescription = "Description " + i, MainWidth = 640, MainHeight = 480, ThumbWidth = 100 + i, ThumbHeight = 75 });
+            return list;
+        }
+
+        /// <summary>
+        /// Hands the pictures to the plugin with the program's templates, as Generate does, and waits
+        /// for FinishWork. Returns the output folder.
+        /// </summary>
+        public static string Run(IPlugin plugin, List<CParams> pictures)
+        {
+            string output = NewFolder();
+            CTemplate template = new CTemplate();
+            List<string> before = null, after = null;
+            plugin.SetDirs(output, "Images", "Thumbs", "Pages", "htm");
+            template.GetMainTemplate(ref before, ref after);
+            plugin.SetMainTemplate(before, after);
+            template.GetPagesTemplate(ref before, ref after);
+            plugin.SetPagesTemplate(before, after);
+            plugin.SetParameters(pictures);
+            ManualResetEvent done = new ManualResetEvent(false);
+            EventHandler finished = delegate { done.Set(); };
+            plugin.FinishWork += finished;
+            plugin.Action(null);
+            Assert.True(done.WaitOne(30000), "FinishWork never came");
+            plugin.FinishWork -= finished;
+            return output;
+        }
+
+        public static string Read(string output, string page)
+        {
+            return File.ReadAllText(Path.Combine(output, page));
+        }
+
+        /// <summary>The title line the page was given.</summary>
+        public static string Title(string output, string page)
+        {
+            foreach (string line in File.ReadAllLines(Path.Combine(output, page)))
+                if (line.ToLower().Contains("<title>"))
+                    return line;
+            return null;
         }
     }
 }
