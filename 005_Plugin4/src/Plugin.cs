@@ -124,7 +124,7 @@ namespace Plugin4
         int titleenlargedbreaks = 1;
 
         bool titlethumbschange = true;
-        bool titlethumbstextual = true;
+        bool titlethumbstextual = false;
         bool titlethumbsrename = true;
         string titlethumbstext="";
         Font titlethumbsfont = new Font("Arial", 20);
@@ -1239,7 +1239,9 @@ namespace Plugin4
                                 }
                                 CParams tmpparam = paramlist[k];
                                 index2++;
-                                string srcfile = imagepath + "\\" + tmpparam.filename + "." + tmpparam.extension;
+                                // "/" as in the pic declarations: a backslash is an escape in
+                                // these JavaScript strings.
+                                string srcfile = imagepath + "/" + tmpparam.filename + "." + tmpparam.extension;
 
                                 clist += "'" + srcfile + "'";
                                 // Commas go between entries only; the last image of a full page or
@@ -1672,6 +1674,7 @@ namespace Plugin4
                                             if (internalindex < paramlist.Count)
                                             {
                                                 sw.WriteLine(generator.TableBeginRow());
+                                                sw.WriteLine(generator.TableCellBegin());
                                                 CHtmlGenerator.ImageProp imageprop = new CHtmlGenerator.ImageProp();
                                                 imageprop.Name = "global";
                                                 imageprop.Src = imagepath + "\\" + paramlist[internalindex].filename + "." + paramlist[internalindex].extension;
@@ -1679,6 +1682,7 @@ namespace Plugin4
                                                 imageprop.Width = paramlist[internalindex].MainWidth;
                                                 imageprop.Height = paramlist[internalindex].MainHeight;
                                                 sw.WriteLine(generator.Image(imageprop));
+                                                sw.WriteLine(generator.TableCellEnd());
                                             }
                                             sw.WriteLine(generator.TableEndRow());
 
