@@ -155,9 +155,12 @@ namespace ExtendedWebGallery
 		public void Generate()
 		{
 			IPlugin plugin = SelectedPlugin;
-			if (pictures.Count == 0 || textBox_Output.Text.Trim() == "" || plugin == null)
+			string missing = pictures.Count == 0 ? "Add the pictures first"
+				: textBox_Output.Text.Trim() == "" ? "Choose the output folder first"
+				: plugin == null ? "No gallery plugin found" : null;
+			if (missing != null)
 			{
-				SetStatus(pictures.Count == 0 ? "Add the pictures first" : plugin == null ? "No gallery plugin found" : "Choose the output folder first");
+				SetStatus(missing);
 				return;
 			}
 			galleryfolder = textBox_Output.Text;
