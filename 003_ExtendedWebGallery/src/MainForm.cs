@@ -164,7 +164,8 @@ namespace ExtendedWebGallery
 				return;
 			}
 			galleryfolder = textBox_Output.Text;
-			Directory.CreateDirectory(Path.Combine(galleryfolder, "Pages"));
+			foreach (string folder in new string[] { "Images", "Thumbs", "Pages" })
+				Directory.CreateDirectory(Path.Combine(galleryfolder, folder));
 			foreach (CParams param in pictures)
 			{
 				Size main = WriteScaled(param, "Images", (int)numericUpDown_MainWidth.Value, (int)numericUpDown_MainHeight.Value);
@@ -195,7 +196,6 @@ namespace ExtendedWebGallery
 		private Size WriteScaled(CParams param, string folder, int width, int height)
 		{
 			string dir = Path.Combine(galleryfolder, folder);
-			Directory.CreateDirectory(dir);
 			using (Bitmap source = new Bitmap(param.filenamecomplete))
 			{
 				double scale = Math.Min((double)width / source.Width, (double)height / source.Height);
