@@ -15,12 +15,12 @@ namespace Html
         }
         public void SetTemplate(List<String> before, List<String> after)
         {
-            // The lists from the previous call are kept by reference, so clearing here also
-            // empties the caller's own lists.
-            AfterTag.Clear();
-            BeforeTag.Clear();
-            BeforeTag = before;
-            AfterTag = after;
+            // Copies of the lists are kept, so clearing the previous ones here leaves the
+            // caller's own lists as they are. A null list stays null.
+            AfterTag?.Clear();
+            BeforeTag?.Clear();
+            BeforeTag = before == null ? null : new List<String>(before);
+            AfterTag = after == null ? null : new List<String>(after);
         }
         public void GeneratePage(String filename)
         {

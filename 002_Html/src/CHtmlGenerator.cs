@@ -614,9 +614,8 @@ namespace Html
 
 			string shex=ColorToHex(ForeColor);
 
-			// The colour is written as an attribute of the anchor itself; no font tag is opened
-			// here.
-			s="<a href=\""+link+"\" target=\""+targetframe +"\" color=\""+shex+"\" >"+text;
+			// The colour is written in a font tag around the text; the anchor is left open.
+			s="<a href=\""+link+"\" target=\""+targetframe +"\" ><font color=\""+shex+"\" >"+text+"</font>";
 
 			return s;			
 		}

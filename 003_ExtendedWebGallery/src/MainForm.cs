@@ -225,7 +225,7 @@ namespace ExtendedWebGallery
 		}
 
 		/// <summary>
-		/// Raised on the plugin's worker thread: the window's own thread takes it over.
+		/// May come from the plugin's worker thread: the window's own thread takes it over.
 		/// </summary>
 		private void plugin_FinishWork(object sender, EventArgs e)
 		{

@@ -328,6 +328,13 @@ namespace Plugin3
         /// </summary>
         private void Plugin1_ThreadEnd(object sender, EventArgs e)
         {
+            // L'evento arriva dal thread di lavoro: se il controllo ha un suo thread, il resto viene eseguito su quello
+
+            if (PluginInterface.InvokeRequired)
+            {
+                PluginInterface.BeginInvoke(new EventHandler(this.Plugin1_ThreadEnd), sender, e);
+                return;
+            }
 
             // Viene ripristinato il cursore
 
@@ -694,7 +701,7 @@ namespace Plugin3
             string output = outputpath + "\\";
             string fileoutput = this.pagespath + "\\Thumbs." + this.pagesextension;
             string filename = output + fileoutput;
-            if (!Directory.Exists(this.pagespath))
+            if (!Directory.Exists(outputpath + "\\" + this.pagespath))
             {
                 Directory.CreateDirectory(outputpath + "\\" + this.pagespath);
 
@@ -908,7 +915,7 @@ namespace Plugin3
                     }
                     if (param.pagedescription != "" && param.filename != "")
                     {
-                        thumbtitle = param.filename ;
+                        thumbtitle = param.pagedescription ;
                     }
                 }
                 if (this.titleenlargemodefilename)

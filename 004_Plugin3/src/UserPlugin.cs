@@ -322,6 +322,7 @@ namespace Plugin3
                     // constructor rejects lands in the catch block, and in that case the path is
                     // never sent to the plugin.
                     System.Drawing.Bitmap btmp = new System.Drawing.Bitmap(fi);
+                    pictureBox_Table_BackImage.Image?.Dispose();
                     pictureBox_Table_BackImage.Image = btmp;
                     parentplugin.SetTablebackimagepath(fi);
                 }

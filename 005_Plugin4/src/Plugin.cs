@@ -498,8 +498,8 @@ namespace Plugin4
             List<CParams> internalparams = (List<CParams>)obj;
             CreateImages();
             DoWork(internalparams);
-            // ThreadEnd is raised on the worker thread, so FinishWork handlers also run there, not
-            // on the UI thread.
+            // ThreadEnd is raised on the worker thread; its handler passes itself to the UI thread
+            // when the control has one.
             ThreadEnd(this, null);
 
         }
@@ -538,7 +538,13 @@ namespace Plugin4
         /// <param name="e"></param>
         private void Plugin1_ThreadEnd(object sender, EventArgs e)
         {
-            // Called on the worker thread, so the cursor is set from outside the UI thread.
+            // Called on the worker thread: the control's own thread takes it over, so the cursor
+            // is set and FinishWork raised there.
+            if (PluginInterface.InvokeRequired)
+            {
+                PluginInterface.BeginInvoke(new EventHandler(this.Plugin1_ThreadEnd), sender, e);
+                return;
+            }
             PluginInterface.Cursor = Cursors.Arrow;
             //genero l'evento di fine lavoro
             if (this.FinishWork != null)
@@ -1240,10 +1246,10 @@ namespace Plugin4
                                 CParams tmpparam = paramlist[k];
                                 index2++;
                                 // "/" as in the pic declarations: a backslash is an escape in
-                                // these JavaScript strings.
+                                // these JavaScript strings, and a quote is escaped as below.
                                 string srcfile = imagepath + "/" + tmpparam.filename + "." + tmpparam.extension;
 
-                                clist += "'" + srcfile + "'";
+                                clist += "'" + srcfile.Replace("'", "\\'") + "'";
                                 // Commas go between entries only; the last image of a full page or
                                 // of the whole list gets none, e.g. three images give 'a','b','c'.
                                 if (index2 < tableelem)
@@ -1563,15 +1569,15 @@ namespace Plugin4
                                         // from 1 within the page.
                                         imageprop.Name = "pic" + index2.ToString();
                                         // File names and descriptions are put inside single-quoted
-                                        // JavaScript strings unescaped, so a quote in either ends
-                                        // the string.
+                                        // JavaScript strings with each quote escaped, so a quote in
+                                        // either stays in the string.
                                         imageprop.onMouseOver = "imageChange('global','pic"
                                         + index2.ToString() + "',"
                                         + paramlist[internalindex2].MainWidth.ToString()
                                         + "," + paramlist[internalindex2].MainHeight.ToString() + ",'"
-                                        + paramlist[internalindex2].filename
+                                        + paramlist[internalindex2].filename.Replace("'", "\\'")
                                         + "','" +
-                                            paramlist[internalindex2].pagedescription + "')";
+                                            paramlist[internalindex2].pagedescription.Replace("'", "\\'") + "')";
 
                                         // Records for each image which Index page holds it,
                                         // relative to the pages folder.

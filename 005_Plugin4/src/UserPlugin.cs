@@ -435,6 +435,7 @@ namespace Plugin4
                     // The file is loaded first, so the path reaches the parent and the text box
                     // only when it decodes as an image.
                     Bitmap image = new Bitmap(filelocation);
+                    pictureBox_Nav_Home_Image.Image?.Dispose();
                     pictureBox_Nav_Home_Image.Image = (Image)image;
                     parentplugin.SetNavhomeimgpath(filelocation);
                     this.textBox_Nav_Home_Img.Text = filelocation;
@@ -474,6 +475,7 @@ namespace Plugin4
                 try
                 {
                     Bitmap image = new Bitmap(filelocation);
+                    pictureBox_Nav_Previous.Image?.Dispose();
                     pictureBox_Nav_Previous.Image = (Image)image;
                     parentplugin.SetNavprevimgpath(filelocation);
                     this.textBox_Nav_Previous_Image.Text = filelocation;
@@ -512,6 +514,7 @@ namespace Plugin4
                 try
                 {
                     Bitmap image = new Bitmap(filelocation);
+                    pictureBox_Nav_Next.Image?.Dispose();
                     pictureBox_Nav_Next.Image = (Image)image;
                     parentplugin.SetNavnextimgpath(filelocation);
                     this.textBox_Nav_Next_Image.Text = filelocation;
@@ -557,6 +560,7 @@ namespace Plugin4
                     Bitmap image = new Bitmap(filelocation);
                     // Unlike the navigation images, this path is not kept in a text box, so it is
                     // not part of the saved settings.
+                    pictureBox_Table_BackImage.Image?.Dispose();
                     pictureBox_Table_BackImage.Image = (Image)image;
                     parentplugin.SetTablebackimagepath(filelocation);
                 }

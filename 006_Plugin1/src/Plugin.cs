@@ -423,7 +423,7 @@ namespace Plugin1
             List<CParams> internalparams = (List<CParams>)obj;
             CreateImages();
             DoWork(internalparams);
-            // Raised on the worker thread, not the UI thread.
+            // Raised on the worker thread; the handler passes it to the UI thread when the control has one.
             ThreadEnd(this, null);
         }
 
@@ -449,6 +449,12 @@ namespace Plugin1
         /// </summary>
         void Plugin1_ThreadEnd(object sender, EventArgs e)
         {
+            // Raised on the worker thread: the control's own thread, when it has one, takes it over.
+            if (PluginInterface.InvokeRequired)
+            {
+                PluginInterface.BeginInvoke(new EventHandler(Plugin1_ThreadEnd), sender, e);
+                return;
+            }
             PluginInterface.Cursor = Cursors.Arrow;
             if (FinishWorkInterface != null)
             {
@@ -1320,14 +1326,14 @@ namespace Plugin1
                 StreamWriter SW = new StreamWriter(filename);
 
                 string titletemp="";
-                // In automatic mode the title is always the file name whenever one is present. An
-                // empty file name leaves the title empty.
+                // In automatic mode the title is the description, or the file name when there is
+                // no description. An empty file name leaves the title empty.
                 if (titleenlargedmodeauto)
                 {
                     if (curimage.pagedescription == "" && curimage.filename != "")
                         titletemp = curimage.filename;
                     if (curimage.pagedescription != "" && curimage.filename != "")
-                        titletemp = curimage.filename;
+                        titletemp = curimage.pagedescription;
                 }
                 if (titleenlargemodefilename)
                 {

@@ -2721,6 +2721,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
+					this.pictureBox_Nav_Home_Image.Image?.Dispose();
 					this.pictureBox_Nav_Home_Image.Image = (Image)bmp;
 
 					//Paso el path del archivo al plugin
@@ -2790,6 +2791,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
+					this.pictureBox_Nav_Previous.Image?.Dispose();
 					this.pictureBox_Nav_Previous.Image = (Image)bmp;
 
 					//Paso el path del archivo al plugin
@@ -2858,6 +2860,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
+					this.pictureBox_Nav_Next.Image?.Dispose();
 					this.pictureBox_Nav_Next.Image = (Image)bmp;
 
 					//Paso al path del archivo 
@@ -2926,6 +2929,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
+					this.pictureBox_Nav_Menu.Image?.Dispose();
 					this.pictureBox_Nav_Menu.Image = (Image)bmp;
 
 					//Paso al path del archivo 
@@ -3008,6 +3012,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
+					this.pictureBox_Table_BackImage.Image?.Dispose();
 					this.pictureBox_Table_BackImage.Image = (Image)bmp;
 
 					//Paso al path del archivo 

@@ -49,6 +49,8 @@ namespace ExtendedWebGallery.Tests
         /// <summary>A shown window with the plugin chosen and its settings control loaded.</summary>
         public static MainForm Open(string plugin)
         {
+            // As under a debugger: the window's controls may be touched from its own thread only.
+            Control.CheckForIllegalCrossThreadCalls = true;
             MainForm form = new MainForm();
             form.Show();
             ListBox plugins = Find<ListBox>(form, "listBox_Plugins");

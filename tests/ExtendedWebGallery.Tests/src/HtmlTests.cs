@@ -29,6 +29,7 @@ namespace ExtendedWebGallery.Tests
             Assert.Equal("plain", gen.Text("plain"));
             Assert.Equal("<font color=\"#0A0B0C\" >x</font>", gen.Text("x", Color.FromArgb(10, 11, 12)));
             Assert.Equal("<font size=\"3\">x</font>", gen.Text("x", 3));
+            Assert.Equal("<a href=\"a.htm\" target=\"_blank\" ><font color=\"#0A0B0C\" >x</font>", gen.LinkedText("x", "a.htm", CHtmlGenerator.FrameDest._blank, Color.FromArgb(10, 11, 12)));
         }
 
         [Fact]
@@ -113,6 +114,11 @@ namespace ExtendedWebGallery.Tests
             html.SetTemplate(new List<string> { "<html>", "<body>" }, new List<string> { "</body>", "</html>" });
             html.GeneratePage(file);
             Assert.Equal(new[] { "<html>", "<body>", "</body>", "</html>" }, File.ReadAllLines(file));
+            List<string> before = new List<string> { "<p>" }, after = new List<string> { "</p>" };
+            html.SetTemplate(before, after);
+            html.SetTemplate(before, after);
+            html.GeneratePage(file);
+            Assert.Equal(new[] { "<p>", "</p>" }, File.ReadAllLines(file));
             File.Delete(file);
         }
     }
