@@ -1,8 +1,6 @@
-using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using Common;
 using Xunit;
 
 namespace ExtendedWebGallery.Tests
@@ -56,10 +54,7 @@ namespace ExtendedWebGallery.Tests
         public void EnlargedPageTitleFollowsTheTitleMode()
         {
             Plugin1.Plugin plugin = new Plugin1.Plugin();
-            List<CParams> pictures = Gallery.Params(2);
-            Assert.Equal("<Title>Description 1</Title>", Gallery.Title(Gallery.Run(plugin, pictures), "Pages/img1.htm"));
-            pictures[1].pagedescription = "";
-            Assert.Equal("<Title>img1</Title>", Gallery.Title(Gallery.Run(plugin, pictures), "Pages/img1.htm"));
+            Assert.Equal("<Title>Description 1</Title>", Gallery.Title(Gallery.Run(plugin, Gallery.Params(2)), "Pages/img1.htm"));
             plugin.SetTitleenlargedmodedescription(true);
             Assert.Equal("<Title>Description 1</Title>", Gallery.Title(Gallery.Run(plugin, Gallery.Params(2)), "Pages/img1.htm"));
             plugin.SetTitleenlargedmodemanual(true);

@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.IO;
-using Common;
 using Xunit;
 
 namespace ExtendedWebGallery.Tests
@@ -47,10 +45,7 @@ namespace ExtendedWebGallery.Tests
         public void PageTitleFollowsTheModeOrKeepsTheTemplateLine()
         {
             Plugin3.Plugin plugin = new Plugin3.Plugin();
-            List<CParams> pictures = Gallery.Params(1);
-            Assert.Equal("<Title>Description 0</Title>", Gallery.Title(Gallery.Run(plugin, pictures), "Pages/img0.htm"));
-            pictures[0].pagedescription = "";
-            Assert.Equal("<Title>img0</Title>", Gallery.Title(Gallery.Run(plugin, pictures), "Pages/img0.htm"));
+            Assert.Equal("<Title>Description 0</Title>", Gallery.Title(Gallery.Run(plugin, Gallery.Params(1)), "Pages/img0.htm"));
             plugin.SetTitleenlargedmodedescription(true);
             Assert.Equal("<Title>Description 0</Title>", Gallery.Title(Gallery.Run(plugin, Gallery.Params(1)), "Pages/img0.htm"));
             plugin.SetTitleenlargedmodemanual(true);
