@@ -2284,7 +2284,7 @@ namespace Plugin1
 				try
 					{
 					Bitmap bmp = new Bitmap(textBox_Nav_Home_Img.Text);               
-					this.pictureBox_Nav_Home_Image.Image = (Image)bmp;
+					this.pictureBox_Nav_Home_Image.Image = bmp;
 				}
 				catch
 				{
@@ -2299,7 +2299,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(textBox_Nav_Previous_Image.Text);               
-					this.pictureBox_Nav_Previous.Image = (Image)bmp;
+					this.pictureBox_Nav_Previous.Image = bmp;
 				}
 				catch
 				{
@@ -2314,7 +2314,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(textBox_Nav_Next_Image.Text);               
-					this.pictureBox_Nav_Next.Image = (Image)bmp;
+					this.pictureBox_Nav_Next.Image = bmp;
 				}
 				catch
 				{
@@ -2327,7 +2327,7 @@ namespace Plugin1
 				try
 				{
 					Bitmap bmp = new Bitmap(textBox_Nav_Menu_Image.Text);               
-					this.pictureBox_Nav_Menu.Image = (Image)bmp;
+					this.pictureBox_Nav_Menu.Image = bmp;
 				}
 				catch
 				{
@@ -2722,7 +2722,7 @@ namespace Plugin1
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
 					this.pictureBox_Nav_Home_Image.Image?.Dispose();
-					this.pictureBox_Nav_Home_Image.Image = (Image)bmp;
+					this.pictureBox_Nav_Home_Image.Image = bmp;
 
 					//Paso el path del archivo al plugin
 					this.parentplugin.SetNavhomeimgpath(pathfile);
@@ -2792,7 +2792,7 @@ namespace Plugin1
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
 					this.pictureBox_Nav_Previous.Image?.Dispose();
-					this.pictureBox_Nav_Previous.Image = (Image)bmp;
+					this.pictureBox_Nav_Previous.Image = bmp;
 
 					//Paso el path del archivo al plugin
 					this.parentplugin.SetNavprevimgpath(pathfile);
@@ -2861,7 +2861,7 @@ namespace Plugin1
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
 					this.pictureBox_Nav_Next.Image?.Dispose();
-					this.pictureBox_Nav_Next.Image = (Image)bmp;
+					this.pictureBox_Nav_Next.Image = bmp;
 
 					//Paso al path del archivo 
 					this.parentplugin.SetNavnextimgpath(pathfile);
@@ -2930,7 +2930,7 @@ namespace Plugin1
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
 					this.pictureBox_Nav_Menu.Image?.Dispose();
-					this.pictureBox_Nav_Menu.Image = (Image)bmp;
+					this.pictureBox_Nav_Menu.Image = bmp;
 
 					//Paso al path del archivo 
 					this.parentplugin.SetNavmenuimgpath(pathfile);
@@ -3013,7 +3013,7 @@ namespace Plugin1
 				{
 					Bitmap bmp = new Bitmap(pathfile);               
 					this.pictureBox_Table_BackImage.Image?.Dispose();
-					this.pictureBox_Table_BackImage.Image = (Image)bmp;
+					this.pictureBox_Table_BackImage.Image = bmp;
 
 					//Paso al path del archivo 
 					this.parentplugin.SetTablebackimagepath(pathfile);

@@ -985,7 +985,7 @@ namespace Plugin3
                 {
                     CHtmlGenerator.TextProp titletextprop;
                     titletextprop = new CHtmlGenerator.TextProp();
-                    titletextprop.Size = (int)Math.Floor((double) this.titleenlargedfont.Size / 4) + 1 ;
+                    titletextprop.Size = (int)Math.Floor(this.titleenlargedfont.Size / 4) + 1 ;
                     titletextprop.ForeColor = this.titleenlargedcolor;
                     titletextprop.Fontfamily = this.titleenlargedfont.FontFamily;
                     titletextprop.Bold = this.titleenlargedfont.Bold;

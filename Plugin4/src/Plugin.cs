@@ -1094,7 +1094,7 @@ namespace Plugin4
             int tableelem = rows * colums;
             // Pages are rounded up so the last one holds the remainder; e.g. 4 rows by 2 columns
             // is 8 per page, and 19 images give ceil(19/8) = 3 pages.
-            int tablenum = (int)Math.Ceiling((double)maxindex / (double)tableelem);
+            int tablenum = (int)Math.Ceiling((double)maxindex / tableelem);
             // internalindex2 is the first image of the current page and advances across all pages;
             // internalindex keeps the page's first image for the large preview.
             int internalindex = 0;
@@ -1281,7 +1281,7 @@ namespace Plugin4
                     CHtmlGenerator.TextProp textprop = new CHtmlGenerator.TextProp();
                     // Converts the point size to an HTML font size 1–7 range by integer division;
                     // e.g. 20 pt gives 20/4+1 = 6, 12 pt gives 4.
-                    textprop.Size = (int)Math.Floor((double)titlethumbsfont.Size) / 4 + 1;
+                    textprop.Size = (int)Math.Floor(titlethumbsfont.Size) / 4 + 1;
                     textprop.ForeColor = titlethumbscolor;
                     textprop.Fontfamily = titlethumbsfont.FontFamily;
                     textprop.Bold = titlethumbsfont.Bold;
@@ -1313,7 +1313,7 @@ namespace Plugin4
                     // One TextProp is reused for previous, home and next; each sets its own Text
                     // and Link, so a field set for one link can carry over to the next.
                     CHtmlGenerator.TextProp textprop = new CHtmlGenerator.TextProp();
-                    textprop.Size = (int)Math.Floor((double)ThumbDescFont.Size) / 4 + 1;
+                    textprop.Size = (int)Math.Floor(ThumbDescFont.Size) / 4 + 1;
                     textprop.ForeColor = ThumbDescColor;
                     textprop.Fontfamily = ThumbDescFont.FontFamily;
 
@@ -1654,7 +1654,7 @@ namespace Plugin4
                                         sw.WriteLine(generator.TableCellBegin());
 
                                         CHtmlGenerator.TextProp textprop = new CHtmlGenerator.TextProp();
-                                        textprop.Size = (int)Math.Floor((double)titleenlargedfont.Size) / 4 + 1;
+                                        textprop.Size = (int)Math.Floor(titleenlargedfont.Size) / 4 + 1;
                                         textprop.ForeColor = titleenlargedcolor;
                                         textprop.Fontfamily = titleenlargedfont.FontFamily;
                                         textprop.Bold = titleenlargedfont.Bold;

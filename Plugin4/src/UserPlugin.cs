@@ -180,7 +180,7 @@ namespace Plugin4
                 try
                 {
                     Bitmap image = new Bitmap(textBox_Nav_Home_Img.Text);
-                    pictureBox_Nav_Home_Image.Image = (Image)image;
+                    pictureBox_Nav_Home_Image.Image = image;
                 }
                 catch
                 {
@@ -192,7 +192,7 @@ namespace Plugin4
                 try
                 {
                     Bitmap image = new Bitmap(textBox_Nav_Previous_Image.Text);
-                    pictureBox_Nav_Previous.Image = (Image)image;
+                    pictureBox_Nav_Previous.Image = image;
                 }
                 catch
                 {
@@ -204,7 +204,7 @@ namespace Plugin4
                 try
                 {
                     Bitmap image = new Bitmap(textBox_Nav_Next_Image.Text);
-                    pictureBox_Nav_Next.Image = (Image)image;
+                    pictureBox_Nav_Next.Image = image;
                 }
                 catch
                 {
@@ -436,7 +436,7 @@ namespace Plugin4
                     // only when it decodes as an image.
                     Bitmap image = new Bitmap(filelocation);
                     pictureBox_Nav_Home_Image.Image?.Dispose();
-                    pictureBox_Nav_Home_Image.Image = (Image)image;
+                    pictureBox_Nav_Home_Image.Image = image;
                     parentplugin.SetNavhomeimgpath(filelocation);
                     this.textBox_Nav_Home_Img.Text = filelocation;
                 }
@@ -476,7 +476,7 @@ namespace Plugin4
                 {
                     Bitmap image = new Bitmap(filelocation);
                     pictureBox_Nav_Previous.Image?.Dispose();
-                    pictureBox_Nav_Previous.Image = (Image)image;
+                    pictureBox_Nav_Previous.Image = image;
                     parentplugin.SetNavprevimgpath(filelocation);
                     this.textBox_Nav_Previous_Image.Text = filelocation;
                 }
@@ -515,7 +515,7 @@ namespace Plugin4
                 {
                     Bitmap image = new Bitmap(filelocation);
                     pictureBox_Nav_Next.Image?.Dispose();
-                    pictureBox_Nav_Next.Image = (Image)image;
+                    pictureBox_Nav_Next.Image = image;
                     parentplugin.SetNavnextimgpath(filelocation);
                     this.textBox_Nav_Next_Image.Text = filelocation;
                 }
@@ -561,7 +561,7 @@ namespace Plugin4
                     // Unlike the navigation images, this path is not kept in a text box, so it is
                     // not part of the saved settings.
                     pictureBox_Table_BackImage.Image?.Dispose();
-                    pictureBox_Table_BackImage.Image = (Image)image;
+                    pictureBox_Table_BackImage.Image = image;
                     parentplugin.SetTablebackimagepath(filelocation);
                 }
                 catch
