@@ -661,7 +661,7 @@ namespace Plugin3
                 }
             }
             width += 20;
-            CHtmlGenerator parser = new CHtmlGenerator();
+            CHtmlGenerator generator = new CHtmlGenerator();
             CHtmlGenerator.FrameHorDownprop top;
             top = new CHtmlGenerator.FrameHorDownprop();
             top.mainframename = "Pages";
@@ -675,7 +675,7 @@ namespace Plugin3
             top.thumbsframename = "Thumbs";
             top.thumbsscrolling = true;
             top.thumbssrc = this.pagespath + "\\Thumbs." + this.pagesextension;
-            string[] framesettop = parser.FramesetVert(top);
+            string[] framesettop = generator.FramesetVert(top);
             foreach (string s in framesettop)
             {
                 outputstream.WriteLine(s);
@@ -802,7 +802,7 @@ namespace Plugin3
                 }
             }
             // Scrittura della tabella
-            CHtmlGenerator parser = new CHtmlGenerator();
+            CHtmlGenerator generator = new CHtmlGenerator();
             CHtmlGenerator.TableProp tableproperties;
             tableproperties = new CHtmlGenerator.TableProp();
             tableproperties.HAbsolute = false;
@@ -823,11 +823,11 @@ namespace Plugin3
             {
                 tableproperties.BackImage = "..\\" + this.navigationfolder + "\\" + this.tableimagepath;
             }
-            outputstream.WriteLine(parser.TableBegin(tableproperties));
+            outputstream.WriteLine(generator.TableBegin(tableproperties));
             int counter = 0;
             foreach (CParams param in this.paramlist)
             {
-                outputstream.WriteLine(parser.TableBeginRow());
+                outputstream.WriteLine(generator.TableBeginRow());
                 CHtmlGenerator.CellProp cellproperties;
                 cellproperties = new CHtmlGenerator.CellProp();
                 cellproperties.Absolute = false;
@@ -843,8 +843,8 @@ namespace Plugin3
                     }
                 }
                 counter++;
-                outputstream.WriteLine(parser.TableCellBegin(cellproperties));
-                outputstream.WriteLine(parser.AlignBegin(CHtmlGenerator.AlignPosition.center));
+                outputstream.WriteLine(generator.TableCellBegin(cellproperties));
+                outputstream.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
                 CHtmlGenerator.ImageProp imageprop;
                 imageprop = new CHtmlGenerator.ImageProp();
                 imageprop.Border = imgborder;
@@ -858,14 +858,14 @@ namespace Plugin3
                 imageprop.targetframecustom = "Pages";
                 imageprop.Hspace = hspace;
                 imageprop.Vspace = vspace;
-                outputstream.WriteLine(parser.Image(imageprop));
-                this.WriteImageText(outputstream, parser, param, this.ThumbDescFont, this.ThumbDescColor, this.thumbtextfileimage, this.thumbtextdescrimage);
-                outputstream.WriteLine(parser.AlignEnd());
-                outputstream.WriteLine(parser.TableCellEnd());
-                outputstream.WriteLine(parser.TableEndRow());
+                outputstream.WriteLine(generator.Image(imageprop));
+                this.WriteImageText(outputstream, generator, param, this.ThumbDescFont, this.ThumbDescColor, this.thumbtextfileimage, this.thumbtextdescrimage);
+                outputstream.WriteLine(generator.AlignEnd());
+                outputstream.WriteLine(generator.TableCellEnd());
+                outputstream.WriteLine(generator.TableEndRow());
             }
 
-            outputstream.WriteLine(parser.TableEndHeader());
+            outputstream.WriteLine(generator.TableEndHeader());
 
             foreach (string s in after)
             {
@@ -891,7 +891,7 @@ namespace Plugin3
                 return;
             }
             string outputpath = this.outputpath + "\\" + this.pagespath + "\\";
-            CHtmlGenerator parser = new CHtmlGenerator();
+            CHtmlGenerator generator = new CHtmlGenerator();
 
             Directory.CreateDirectory(this.outputpath + "\\" + this.pagespath);
 
@@ -939,7 +939,7 @@ namespace Plugin3
                     {
                         if (this.titleenlargedchange)
                         {
-                            outputstream.WriteLine(parser.Title(thumbtitle));
+                            outputstream.WriteLine(generator.Title(thumbtitle));
                         }
                         else
                         {
@@ -956,11 +956,11 @@ namespace Plugin3
                         {
                             if (i < count - 1)
                             {
-                                outputstream.WriteLine(parser.MetaRefreshUrl(this.paramlist[i + 1].filename + "." + this.pagesextension, this.autonavigationtime));
+                                outputstream.WriteLine(generator.MetaRefreshUrl(this.paramlist[i + 1].filename + "." + this.pagesextension, this.autonavigationtime));
                             }
                             if (i == count - 1)
                             {
-                                outputstream.WriteLine(parser.MetaRefreshUrl(this.paramlist[0].filename + "." + this.pagesextension, this.autonavigationtime));
+                                outputstream.WriteLine(generator.MetaRefreshUrl(this.paramlist[0].filename + "." + this.pagesextension, this.autonavigationtime));
                             }
                         }
 
@@ -969,7 +969,7 @@ namespace Plugin3
                     {
                         if (processmeta)
                         {
-                            outputstream.WriteLine(parser.MetaTransition(this.transitiontype, 2, this.transitionpageenter));
+                            outputstream.WriteLine(generator.MetaTransition(this.transitiontype, 2, this.transitionpageenter));
                         }
                     }
                     if (this.HtmParser.IsMeta(s))
@@ -979,7 +979,7 @@ namespace Plugin3
                 }
                 // Aggiunta del titolo se abilitato come testo nella parte centrale
 
-                outputstream.WriteLine(parser.AlignBegin(CHtmlGenerator.AlignPosition.center));
+                outputstream.WriteLine(generator.AlignBegin(CHtmlGenerator.AlignPosition.center));
 
                 if (this.titleenlargedtextual)
                 {
@@ -992,10 +992,10 @@ namespace Plugin3
                     titletextprop.Italic = this.titleenlargedfont.Italic;
                     titletextprop.Underlined = this.titleenlargedfont.Underline;
                     titletextprop.Text = thumbtitle;
-                    outputstream.WriteLine(parser.Text(titletextprop));
+                    outputstream.WriteLine(generator.Text(titletextprop));
                     for (int k = 0; k < this.titleenlargedbreaks; k++)
                     {
-                        outputstream.WriteLine(parser.NewLine());
+                        outputstream.WriteLine(generator.NewLine());
                     }
                 }
 
@@ -1007,15 +1007,15 @@ namespace Plugin3
                     imageprop.Width = param.MainWidth;
                     imageprop.Height = param.MainHeight;
                     imageprop.Alt = param.pagedescription;
-                    outputstream.WriteLine(parser.Image(imageprop));
-                    outputstream.WriteLine(parser.ShiftBreak());
-                    this.WriteImageText(outputstream, parser, param, this.EnlargedDescFont, this.EnlargedDescColor, this.enlargedtextfile, this.enlargedtextdescr);
+                    outputstream.WriteLine(generator.Image(imageprop));
+                    outputstream.WriteLine(generator.ShiftBreak());
+                    this.WriteImageText(outputstream, generator, param, this.EnlargedDescFont, this.EnlargedDescColor, this.enlargedtextfile, this.enlargedtextdescr);
                    
                     if (this.imageshorizontalfillet)
                     {
-                        outputstream.WriteLine(parser.HorizzontalFillet());
+                        outputstream.WriteLine(generator.HorizzontalFillet());
                     }
-                    outputstream.WriteLine(parser.ShiftBreak());
+                    outputstream.WriteLine(generator.ShiftBreak());
                     CHtmlGenerator.TextProp infotext;
                     infotext = new CHtmlGenerator.TextProp();
                     FontFamily fontarial =  new FontFamily("Arial");
@@ -1028,9 +1028,9 @@ namespace Plugin3
                     infotext.Text = "Generated with Extended Web GAllery";
                     infotext.Link = "http://www.webgallery.example/ExtendedWebGallery/ExtendedWebGallery.htm";
                     infotext.Targetframe = CHtmlGenerator.FrameDest._self;
-                    outputstream.WriteLine(parser.Text(infotext));
+                    outputstream.WriteLine(generator.Text(infotext));
                     fontarial.Dispose();
-                    outputstream.WriteLine(parser.AlignEnd());
+                    outputstream.WriteLine(generator.AlignEnd());
                     foreach (string s in this.afterpages)
                     {
                         outputstream.WriteLine(s);
@@ -1046,7 +1046,7 @@ namespace Plugin3
         /// <summary>
         /// Scrive sotto l'immagine il nome del file e la descrizione, se abilitati, ciascuno dopo un a capo
         /// </summary>
-        private void WriteImageText(StreamWriter outputstream, CHtmlGenerator parser, CParams param, Font font, Color color, bool textfile, bool textdescr)
+        private void WriteImageText(StreamWriter outputstream, CHtmlGenerator generator, CParams param, Font font, Color color, bool textfile, bool textdescr)
         {
             CHtmlGenerator.TextProp textprop;
             textprop = new CHtmlGenerator.TextProp();
@@ -1063,9 +1063,9 @@ namespace Plugin3
             }
             if (textprop.Text != "")
             {
-                outputstream.WriteLine(parser.ShiftBreak());
+                outputstream.WriteLine(generator.ShiftBreak());
             }
-            outputstream.WriteLine(parser.Text(textprop));
+            outputstream.WriteLine(generator.Text(textprop));
             textprop.Text = "";
             if (textdescr)
             {
@@ -1074,9 +1074,9 @@ namespace Plugin3
 
             if (textprop.Text != "")
             {
-                outputstream.WriteLine(parser.ShiftBreak());
+                outputstream.WriteLine(generator.ShiftBreak());
             }
-            outputstream.WriteLine(parser.Text(textprop));
+            outputstream.WriteLine(generator.Text(textprop));
         }
 
         #region Scrittura immagini footer
