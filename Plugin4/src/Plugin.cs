@@ -1111,17 +1111,17 @@ namespace Plugin4
                 // branch further down, so an exception before that leaves it open.
                 StreamWriter sw = new StreamWriter(filetocreate);
 
-                string threadname = "";
+                string pagetitle = "";
                 if (titlethumbsrename)
                 {
                     // With renaming on, each page title gets its number, e.g. "Gallery 2"; with it
                     // off, all pages share one title.
-                    threadname = titlethumbstext + " " + i.ToString();
+                    pagetitle = titlethumbstext + " " + i.ToString();
 
                 }
                 else
                 {
-                    threadname = titlethumbstext;
+                    pagetitle = titlethumbstext;
                 }
                 // Ensures the transition meta tag is written only once per page, before the first
                 // meta line of the template.
@@ -1151,7 +1151,7 @@ namespace Plugin4
                     {
                         if (titlethumbschange)
                         {
-                            sw.WriteLine(generator.Title(threadname));
+                            sw.WriteLine(generator.Title(pagetitle));
                         }
                         else
                         {
@@ -1287,7 +1287,7 @@ namespace Plugin4
                     textprop.Bold = titlethumbsfont.Bold;
                     textprop.Italic = titlethumbsfont.Italic;
                     textprop.Underlined = titlethumbsfont.Underline;
-                    textprop.Text = threadname;
+                    textprop.Text = pagetitle;
                     sw.WriteLine(generator.Text(textprop));
                     for (int z = 0; z < titlethumbsbreaks; z++)
                     {
@@ -1660,7 +1660,7 @@ namespace Plugin4
                                         textprop.Bold = titleenlargedfont.Bold;
                                         textprop.Italic = titleenlargedfont.Italic;
                                         textprop.Underlined = titleenlargedfont.Underline;
-                                        textprop.Text = threadname;
+                                        textprop.Text = pagetitle;
 
                                         sw.WriteLine(generator.Text(textprop));
 
