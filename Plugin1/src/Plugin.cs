@@ -953,9 +953,9 @@ namespace Plugin1
                 // Template lines are copied as they are. Only a line the parser recognises as a
                 // title is swapped for the generated title, and only when titlethumbschange is
                 // set.
-                foreach (string before in before)
+                foreach (string line in before)
                 {
-                    if (HtmParser.IsTitle(before))
+                    if (HtmParser.IsTitle(line))
                     {
                         if (titlethumbschange)
                         {
@@ -963,12 +963,12 @@ namespace Plugin1
                         }
                         else
                         {
-                            SW.WriteLine(before);
+                            SW.WriteLine(line);
                         }
                     }
                     else
                     {
-                        SW.WriteLine(before);
+                        SW.WriteLine(line);
                     }
                 }
                 SW.WriteLine(HtmGen.AlignBegin(Html.CHtmlGenerator.AlignPosition.center));
@@ -1290,9 +1290,9 @@ namespace Plugin1
 
                             SW.WriteLine(HtmGen.AlignEnd());
 
-                            foreach (string after in after)
+                            foreach (string line in after)
                             {
-                                SW.WriteLine(after);
+                                SW.WriteLine(line);
                             }
                         }
                     }
@@ -1354,9 +1354,9 @@ namespace Plugin1
                 // refresh and transition tags are therefore written once, right after that first
                 // meta line.
                 bool autonavigationstop = true;
-                foreach (string before in beforepages)
+                foreach (string line in beforepages)
                 {
-                    if (HtmParser.IsTitle(before))
+                    if (HtmParser.IsTitle(line))
                     {
                         if (titleenlargedchange)
                         {
@@ -1364,15 +1364,15 @@ namespace Plugin1
                         }
                         else
                         {
-                            SW.WriteLine(before);
+                            SW.WriteLine(line);
                         }
                     }
                     else
                     {
-                        SW.WriteLine(before);
+                        SW.WriteLine(line);
                     }
 
-                    if (autonavigation && HtmParser.IsMeta(before))
+                    if (autonavigation && HtmParser.IsMeta(line))
                     {
                         if (autonavigationstop)
                         {
@@ -1394,7 +1394,7 @@ namespace Plugin1
                     }
 
 
-                    if (transitionenabled && HtmParser.IsMeta(before))
+                    if (transitionenabled && HtmParser.IsMeta(line))
                     {
                         if (autonavigationstop)
                         {
@@ -1404,7 +1404,7 @@ namespace Plugin1
                             
                         }
                     }
-                    if (HtmParser.IsMeta(before))
+                    if (HtmParser.IsMeta(line))
                     {
                         autonavigationstop = false;
                     }
@@ -1686,9 +1686,9 @@ namespace Plugin1
                             SW.WriteLine(HtmGen.AlignEnd());
 
 
-                            foreach (string after in afterpages)
+                            foreach (string line in afterpages)
                             {
-                                SW.WriteLine(after);
+                                SW.WriteLine(line);
                             }
 
                             // The writer is closed inside the per-image loop, so each page file is
