@@ -82,11 +82,6 @@ namespace Plugin3
             this.PluginInterface = new UserPlugin();
             this.PluginInterface.SetParent(this);
             this.HtmParser = new CHtmlParser();
-            List<CParams> paramlist = new List<CParams>();
-            List<CParams> before = new List<CParams>();
-            List<CParams> after = new List<CParams>();
-            List<CParams> beforepages = new List<CParams>();
-            List<CParams> afterpages = new List<CParams>();
             this.ThreadEnd += new EventHandler(this.Plugin1_ThreadEnd);
         }
 
