@@ -1029,7 +1029,7 @@ namespace Plugin1
                                     }
                                     if (navprevimg)
                                     {
-                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                         // Index pages sit in outputpath, so the navigation images
                                         // are referenced directly inside navigationfolder.
                                         ImageProp.Src = navigationfolder + "\\" + navprevimgpath;
@@ -1068,7 +1068,7 @@ namespace Plugin1
                                     }
                                     if (navhomeimg)
                                     {
-                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                         ImageProp.Src = navigationfolder + "\\" + navhomeimgpath;
                                         ImageProp.Width = navhomeimgwidth;
                                         ImageProp.Height = navhomeimgheight;
@@ -1106,7 +1106,7 @@ namespace Plugin1
                                     }
                                     if (navnextimg)
                                     {
-                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                         ImageProp.Src = navigationfolder + "\\" + navnextimgpath;
                                         ImageProp.Width = navnextimgwidth;
                                         ImageProp.Height = navnextimgheight;
@@ -1475,7 +1475,7 @@ namespace Plugin1
                                 }
                                 if (navprevimg)
                                 {
-                                    CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                    CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                     // Enlarged pages live one folder down, so shared folders are
                                     // reached through "..\".
                                     ImageProp.Src = "..\\" + navigationfolder + "\\" + navprevimgpath;
@@ -1511,7 +1511,7 @@ namespace Plugin1
                                 }
                                 if (navmenuimg)
                                 {
-                                    CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                    CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                     ImageProp.Src = "..\\" + navigationfolder + "\\" + navmenuimgpath;
                                     ImageProp.Width = navmenuimgwidth;
                                     ImageProp.Height = navmenuimgheight;
@@ -1550,7 +1550,7 @@ namespace Plugin1
                                     }
                                     if (navhomeimg)
                                     {
-                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                        CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                         ImageProp.Src = "..\\" + navigationfolder + "\\" + navhomeimgpath;
                                         ImageProp.Width = navhomeimgwidth;
                                         ImageProp.Height = navhomeimgheight;
@@ -1592,7 +1592,7 @@ namespace Plugin1
                                 }
                                 if (navnextimg)
                                 {
-                                    CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp(); ;
+                                    CHtmlGenerator.ImageProp ImageProp = new CHtmlGenerator.ImageProp();
                                     ImageProp.Src = "..\\" + navigationfolder + "\\" + navnextimgpath;
                                     ImageProp.Width = navnextimgwidth;
                                     ImageProp.Height = navnextimgheight;
