@@ -1933,7 +1933,7 @@ namespace Plugin1
 		{
 			//Seleccionamos el efecto de transicion aleatorio por defecto, salvo si un proyecto abierto ya eligio el suyo
 			if (!this.deserialized)
-				this.comboBox_Transition_Effect.SelectedIndex=23;
+				this.comboBox_Transition_Effect.SelectedIndex=(int)CHtmlGenerator.TransitionType.Random;
 
 			
 

@@ -18,11 +18,11 @@ namespace Plugin3
 
         private void UserPlugin_Load(object sender, EventArgs e)
         {
-            // Index 23 is the last item, "Random". Setting it raises SelectedIndexChanged, which
+            // Random is the last item. Setting it raises SelectedIndexChanged, which
             // calls parentplugin, so the parent must be set before Load runs. An opened project has
             // already chosen its effect, and that one stands.
             if (!deserialized)
-                comboBox_Transition_Effect.SelectedIndex = 23; //Random Effect
+                comboBox_Transition_Effect.SelectedIndex = (int)HtmlGenerator.TransitionType.Random;
         }
 
 

@@ -19,12 +19,12 @@ namespace Plugin4
 
         private void UserPlugin_Load(object sender, EventArgs e)
         {
-            // Index 23 is "Random", the last of the 24 effects. Setting it raises
+            // Random is the last of the 24 effects. Setting it raises
             // SelectedIndexChanged, which calls the parent plugin, so SetParent must run before
             // this control loads. An opened project has already chosen its effect, and that one
             // stands.
             if (!this.deserialized)
-                this.comboBox_Transition_Effect.SelectedIndex = 23;
+                this.comboBox_Transition_Effect.SelectedIndex = (int)CHtmlGenerator.TransitionType.Random;
         }
 
         /// <summary>
